@@ -431,6 +431,7 @@ namespace WindowsFormsApplication1
             this.linkLabelSiteURL.TabIndex = 2;
             this.linkLabelSiteURL.TabStop = true;
             this.linkLabelSiteURL.Text = "http://author-site.example";
+            this.linkLabelSiteURL.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelSiteURL_LinkClicked);
             // 
             // labelWho
             // 
