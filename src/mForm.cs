@@ -358,7 +358,13 @@ namespace WindowsFormsApplication1 {
 
         // click on link to website
         private void linkLabelSiteURL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            System.Diagnostics.Process.Start("http://author-site.example");
+            // Mono on Unix cannot hand a URL to the desktop's opener itself, so xdg-open is named
+            if (Environment.OSVersion.Platform == PlatformID.Unix) {
+                System.Diagnostics.Process.Start("xdg-open", "http://author-site.example");
+            }
+            else {
+                System.Diagnostics.Process.Start("http://author-site.example");
+            }
         }
 
         // change textbox to watertext var

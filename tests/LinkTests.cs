@@ -9,15 +9,14 @@ using Xunit;
 namespace WindowsFormsApplication1.Tests {
     public class LinkTests {
         [Fact]
-        public void ClickingSiteLinkStartsItsUrl() {
-            // Mono's Process.Start first looks the name up on PATH as a program, so a script at
-            // <dir>/http://author-site.example, with <dir> first on PATH, records that it was started.
+        public void ClickingSiteLinkHandsItsUrlToXdgOpen() {
+            // A stand-in xdg-open, first on PATH, records the arguments it was handed.
             string bin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            string started = Path.Combine(bin, "started");
-            string url = Path.Combine(bin, "http:", "author-site.example");
-            Directory.CreateDirectory(Path.GetDirectoryName(url));
-            File.WriteAllText(url, "#!/bin/sh\necho \"$0\" > " + started + ".tmp && mv " + started + ".tmp " + started + "\n");
-            Process.Start("chmod", "+x " + url).WaitForExit();
+            string handed = Path.Combine(bin, "handed");
+            string opener = Path.Combine(bin, "xdg-open");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(opener, "#!/bin/sh\nprintf '%s\\n' \"$@\" > " + handed + ".tmp && mv " + handed + ".tmp " + handed + "\n");
+            Process.Start("chmod", "+x " + opener).WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try {
@@ -26,8 +25,8 @@ namespace WindowsFormsApplication1.Tests {
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
                 }
-                for (int i = 0; i < 100 && !File.Exists(started); i++) Thread.Sleep(50);
-                Assert.Equal(bin + "/http://author-site.example\n", File.ReadAllText(started));
+                for (int i = 0; i < 100 && !File.Exists(handed); i++) Thread.Sleep(50);
+                Assert.Equal("http://author-site.example\n", File.ReadAllText(handed));
             } finally {
                 Environment.SetEnvironmentVariable("PATH", path);
             }
