@@ -68,13 +68,12 @@ namespace WindowsFormsApplication1 {
         // Resize Image
         public Image ResizeImage(String filename, string text) {
 
-            // The file stays locked until the returned image, or the one derived from it, releases
-            // it.
+            // The file stays locked until the overload below releases it, whether it succeeds or fails.
             System.Drawing.Image img = System.Drawing.Image.FromFile(filename);
             try {
               return  ResizeImage(img, text);
             }catch {
-                return img;
+                throw;
             }
         }
 
@@ -208,9 +207,10 @@ namespace WindowsFormsApplication1 {
                 return nImg;
 
             }catch (Exception){
-                // On any failure during scaling or stamping, the caller gets the unscaled source
-                // image back instead of an exception.
-                return oImg;
+                // On any failure during scaling or stamping, the source image is released and the
+                // caller gets the exception, so nothing unscaled or unstamped is saved.
+                oImg.Dispose();
+                throw;
             }
         }
 

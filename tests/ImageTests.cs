@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -50,11 +51,11 @@ namespace WindowsFormsApplication1.Tests {
         }
 
         [Fact]
-        public void ResizeKeepsAspectAndFallsBackToTheUnscaledPhoto() {
+        public void ResizeKeepsAspectAndFailsOnAZeroWidth() {
             using (mForm form = new mForm()) {
                 Assert.Equal(new Size(900, 675), form.ResizeImage(new Bitmap(4000, 3000), "").Size);
                 form.Find<NumericUpDown>("numericUpDownResize").Value = 0;
-                Assert.Equal(new Size(4000, 3000), form.ResizeImage(new Bitmap(4000, 3000), "").Size);
+                Assert.Throws<ArgumentException>(() => form.ResizeImage(new Bitmap(4000, 3000), ""));
                 form.Find<NumericUpDown>("numericUpDownResize").Value = 900;
                 form.Find<CheckBox>("checkBoxResize").Checked = false;
                 Assert.Equal(new Size(4000, 3000), form.ResizeImage(new Bitmap(4000, 3000), "").Size);

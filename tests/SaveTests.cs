@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -60,6 +62,19 @@ namespace WindowsFormsApplication1.Tests {
                 Assert.Empty(img.PropertyIdList);
             }
             Assert.Equal(new[] { saved }, Directory.GetFiles(folder));
+        }
+
+        [Fact]
+        public void SaveFailsAndWritesNothingWhenTheOverlayCannotBeRead() {
+            string folder = NewFolder();
+            using (mForm form = new mForm()) {
+                form.OpenPicture(Path.GetFullPath("photo.jpg"));
+                form.Set("save_folder", folder);
+                form.Set("water_file", Path.Combine(folder, "missing.png"));
+                Exception error = Assert.Throws<TargetInvocationException>(() => form.Fire("buttonSave_Click"));
+                Assert.IsType<FileNotFoundException>(error.InnerException);
+            }
+            Assert.Empty(Directory.GetFiles(folder));
         }
     }
 }
