@@ -97,8 +97,9 @@ namespace WindowsFormsApplication1 {
                 }
 
                 // The new bitmap takes the source pixel format, so the scaled copy has the same
-                // colour layout as the photo it was drawn from.
-                Image nImg = new Bitmap(nImgWidth, nImgHeight, oImg.PixelFormat);
+                // colour layout as the photo it was drawn from. Graphics cannot draw on an indexed
+                // format, such as a grayscale JPEG's, so that takes 24-bit RGB instead.
+                Image nImg = new Bitmap(nImgWidth, nImgHeight, (oImg.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format24bppRgb : oImg.PixelFormat);
                 Graphics gfx = Graphics.FromImage(nImg);
 
                 // EXIF METADATA

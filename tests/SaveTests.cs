@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -49,16 +48,14 @@ namespace WindowsFormsApplication1.Tests {
         }
 
         [Fact]
-        public void SavesPhotoWithoutMetadata() {
-            string source = Path.Combine(NewFolder(), "plain.jpg");
-            using (Bitmap plain = new Bitmap(80, 60)) {
-                plain.Save(source, ImageFormat.Jpeg);
-            }
+        public void SavesGrayscalePhotoWithoutMetadataResizedAndStamped() {
+            // a 40x30 grayscale JPEG, which GDI+ opens with an indexed pixel format
             string folder = NewFolder();
-            string saved = Save(source, folder);
+            string saved = Save(Path.GetFullPath("gray.jpg"), folder);
 
             using (Bitmap img = new Bitmap(saved)) {
-                Assert.Equal(60, img.Width);
+                Assert.Equal(new Size(60, 45), img.Size);
+                Assert.True(img.GetPixel(1, 43).GetBrightness() < 0.2f);
                 Assert.Empty(img.PropertyIdList);
             }
             Assert.Equal(new[] { saved }, Directory.GetFiles(folder));
