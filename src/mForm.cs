@@ -240,6 +240,8 @@ namespace WindowsFormsApplication1 {
                            // and only the metadata comes from the source photo.
                            var destinationFrame = BitmapFrame.Create(destinationDecoder.Frames[0], destinationDecoder.Frames[0].Thumbnail, cloneMetadata, destinationDecoder.Frames[0].ColorContexts);
                            var encoder = new JpegBitmapEncoder();
+                           // re-encoded at the quality chosen for the save, not the encoder's default
+                           encoder.QualityLevel = decimal.ToInt32(this.numericUpDownCompLevel.Value);
                            encoder.Frames.Add(destinationFrame);
                            encoder.Save(destinationSaveStream);
                          }

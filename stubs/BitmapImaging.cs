@@ -91,6 +91,10 @@ namespace System.Windows.Media.Imaging {
     public class JpegBitmapEncoder {
         public IList<BitmapFrame> Frames { get; private set; }
 
+        // The frame's compressed data is written as it was saved, so it keeps the quality it
+        // was saved at and this level is not applied again.
+        public int QualityLevel { get; set; }
+
         public JpegBitmapEncoder() {
             this.Frames = new List<BitmapFrame>();
         }
