@@ -36,7 +36,12 @@ namespace WindowsFormsApplication1 {
             int rs = openPictureDialog.FileName.Length;
             if (rs > 0) {
                 Image img = this.ResizeImage(openPictureDialog.FileName, this.watertext);
+                Image old = pictureBoxMain.Image;
                 pictureBoxMain.Image = img;
+                // The preview that the new one replaces is released, so full-size bitmaps do not pile up.
+                if (old != null) {
+                    old.Dispose();
+                }
             }
         }
 
@@ -165,7 +170,9 @@ namespace WindowsFormsApplication1 {
                     }
                     // text water
                     if (this.checkBoxUseTextWater.Checked) {
-                        gfx.FillRectangle(new SolidBrush(Color.FromArgb(225, Color.Black)), waterPosX, waterPosY, watersizex, 20);
+                        using (SolidBrush sldblack = new SolidBrush(Color.FromArgb(225, Color.Black))) {
+                            gfx.FillRectangle(sldblack, waterPosX, waterPosY, watersizex, 20);
+                        }
                         gfx.DrawString(" " + text + " ", fnt, sldwhite, start_water_xy);
                     }
                 }
@@ -198,6 +205,7 @@ namespace WindowsFormsApplication1 {
                         start_water_xy.Y = (nImgHeight / 2) - (oImgOver.Height / 2);
                     }
                     gfx.DrawImage(oImgOver, start_water_xy);
+                    oImgOver.Dispose();
                 }
               //  /draw watermark
 
@@ -205,6 +213,9 @@ namespace WindowsFormsApplication1 {
                 // The source image is disposed only after everything has been drawn from it.
                 // Image.FromFile keeps the file open until then.
                 oImg.Dispose();
+                gfx.Dispose();
+                fnt.Dispose();
+                sldwhite.Dispose();
                 return nImg;
 
             }catch (Exception){
@@ -235,7 +246,7 @@ namespace WindowsFormsApplication1 {
                    using (Stream destinationStream = File.Open(tempFile, FileMode.Open, FileAccess.Read)) {
                      var destinationDecoder = BitmapDecoder.Create(destinationStream, DecodeOptions, BitmapCacheOption.None);
                      if (destinationDecoder.Frames[0] != null && destinationDecoder.Frames[0].Metadata != null) {
-                         using (Stream destinationSaveStream = File.Open(destinationFile, FileMode.Open, FileAccess.ReadWrite)) {
+                         using (Stream destinationSaveStream = File.Open(destinationFile, FileMode.Create, FileAccess.ReadWrite)) {
                            // The pixels, thumbnail and colour contexts come from the saved file,
                            // and only the metadata comes from the source photo.
                            var destinationFrame = BitmapFrame.Create(destinationDecoder.Frames[0], destinationDecoder.Frames[0].Thumbnail, cloneMetadata, destinationDecoder.Frames[0].ColorContexts);
@@ -304,6 +315,7 @@ namespace WindowsFormsApplication1 {
 
             // save file
             img.Save(save_folder + "/" + openPictureDialog.SafeFileName, myImageCodecInfo, myEncoderParameters);
+            img.Dispose();
             // copy ALL metadata
             this.CopyMetadata(this.openPictureDialog.FileName, save_folder + "/" + openPictureDialog.SafeFileName);
 

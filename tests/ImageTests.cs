@@ -44,9 +44,10 @@ namespace WindowsFormsApplication1.Tests {
                 form.Fire("pictureBoxMain_Click");
                 Bitmap first = (Bitmap)box.Image;
                 Assert.Equal(new Size(60, 45), first.Size);
-                Assert.True(first.GetPixel(1, 43).GetBrightness() < 0.2f);
+                Color band = first.GetPixel(1, 43);
+                Assert.True(band.GetBrightness() < 0.2f);
                 form.Fire("pictureBoxMain_Click");
-                Assert.Equal(first.GetPixel(1, 43), ((Bitmap)box.Image).GetPixel(1, 43));
+                Assert.Equal(band, ((Bitmap)box.Image).GetPixel(1, 43));
             }
         }
 
