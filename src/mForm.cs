@@ -38,7 +38,8 @@ namespace WindowsFormsApplication1 {
                 Image img = this.ResizeImage(openPictureDialog.FileName, this.watertext);
                 Image old = pictureBoxMain.Image;
                 pictureBoxMain.Image = img;
-                // The preview that the new one replaces is released, so full-size bitmaps do not pile up.
+                // The preview that the new one replaces is released, so full-size bitmaps do not
+                // pile up.
                 if (old != null) {
                     old.Dispose();
                 }
@@ -73,7 +74,8 @@ namespace WindowsFormsApplication1 {
         // Resize Image
         public Image ResizeImage(String filename, string text) {
 
-            // The file stays locked until the overload below releases it, whether it succeeds or fails.
+            // The file stays locked until the overload below releases it, whether it succeeds or
+            // fails.
             System.Drawing.Image img = System.Drawing.Image.FromFile(filename);
             try {
               return  ResizeImage(img, text);
