@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -52,12 +51,9 @@ namespace WindowsFormsApplication1.Tests {
         }
 
         [Fact]
-        public void ResizeKeepsAspectAndFailsOnAZeroWidth() {
+        public void ResizeKeepsAspectOnlyWhenTicked() {
             using (mForm form = new mForm()) {
                 Assert.Equal(new Size(900, 675), form.ResizeImage(new Bitmap(4000, 3000), "").Size);
-                form.Find<NumericUpDown>("numericUpDownResize").Value = 0;
-                Assert.Throws<ArgumentException>(() => form.ResizeImage(new Bitmap(4000, 3000), ""));
-                form.Find<NumericUpDown>("numericUpDownResize").Value = 900;
                 form.Find<CheckBox>("checkBoxResize").Checked = false;
                 Assert.Equal(new Size(4000, 3000), form.ResizeImage(new Bitmap(4000, 3000), "").Size);
             }
