@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1 {
             Version ver = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             // The title shows the assembly version, which replaces the fixed text set by the
             // designer.
-            this.Text = "WaterMarker Resizer v. " + @ver.Major + "." + @ver.Minor + "." + @ver.Revision;
+            this.Text = "WaterMarker Resizer v. " + ver.Major + "." + ver.Minor + "." + ver.Revision;
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e) {}
@@ -77,11 +77,7 @@ namespace WindowsFormsApplication1 {
             // The file stays locked until the overload below releases it, whether it succeeds or
             // fails.
             System.Drawing.Image img = System.Drawing.Image.FromFile(filename);
-            try {
-              return  ResizeImage(img, text);
-            }catch {
-                throw;
-            }
+            return ResizeImage(img, text);
         }
 
         public Image ResizeImage(Image oImg, string text) {
