@@ -33,8 +33,7 @@ namespace WindowsFormsApplication1 {
         private void make_prev() {
             // The dialog's file name is empty until a photo has been opened, so the preview does
             // nothing before that.
-            int rs = openPictureDialog.FileName.Length;
-            if (rs > 0) {
+            if (openPictureDialog.FileName.Length > 0) {
                 Image img = this.ResizeImage(openPictureDialog.FileName, this.watertext);
                 Image old = pictureBoxMain.Image;
                 pictureBoxMain.Image = img;
@@ -49,9 +48,7 @@ namespace WindowsFormsApplication1 {
 
         // check fodler to save
         public void check_save() {
-            int folderlen = this.save_folder.Length;
-
-            if (folderlen > 0) {
+            if (this.save_folder.Length > 0) {
                 buttonSave.Enabled = false;
             } else {
                 buttonSave.Enabled = true;
@@ -105,10 +102,6 @@ namespace WindowsFormsApplication1 {
                 Image nImg = new Bitmap(nImgWidth, nImgHeight, (oImg.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format24bppRgb : oImg.PixelFormat);
                 Graphics gfx = Graphics.FromImage(nImg);
 
-                // EXIF METADATA
-                System.Drawing.Imaging.PropertyItem[] propertyItems = oImg.PropertyItems;
-                // /EXIF METADATA
-
                 gfx.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 gfx.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                 gfx.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -120,18 +113,15 @@ namespace WindowsFormsApplication1 {
                 SolidBrush sldwhite = new SolidBrush(Color.White);
 
                 SizeF textSizeOnGraph = gfx.MeasureString(text, fnt);
-                float dlina = textSizeOnGraph.Width;
-            
                 // The label box is the measured text width plus 5 pixels. That margin leaves room
                 // for the space padded on each side when the text is drawn.
-                int watersizex = (int)dlina + 5;
+                int watersizex = (int)textSizeOnGraph.Width + 5;
                 int waterPosX = 0;
                 int waterPosY = 0;
 
                 // With empty text no band is drawn, so clearing the text box removes the label
                 // even if the text checkbox is ticked.
-                int n = text.Length;
-                if (n > 0) {
+                if (text.Length > 0) {
                     if (this.radioButtonWaterPosTL.Checked) {
                         waterPosX = 0;
                         waterPosY = 0;
@@ -175,10 +165,9 @@ namespace WindowsFormsApplication1 {
                     }
                 }
 
-                int aa = this.water_file.Length;
                 // A PNG overlay is stamped only when the text option is off. The two watermark
                 // kinds never appear together.
-                if (aa > 0 && this.checkBoxUseTextWater.Checked == false) {
+                if (this.water_file.Length > 0 && this.checkBoxUseTextWater.Checked == false) {
                     Image oImgOver = System.Drawing.Image.FromFile(this.water_file);
                     if (this.radioButtonWaterPosTL.Checked) {
                         start_water_xy.X = 0;
@@ -207,7 +196,6 @@ namespace WindowsFormsApplication1 {
                 }
               //  /draw watermark
 
-                System.Drawing.Imaging.ImageFormat jpeg = System.Drawing.Imaging.ImageFormat.Jpeg;
                 // The source image is disposed only after everything has been drawn from it.
                 // Image.FromFile keeps the file open until then.
                 oImg.Dispose();
@@ -272,8 +260,7 @@ namespace WindowsFormsApplication1 {
             if (openPictureDialog.ShowDialog() == DialogResult.OK) {
                 this.make_prev();
                 this.labelInfoFileName.Text = "Имя файла: " + openPictureDialog.SafeFileName;
-                int folderlen = this.save_folder.Length;
-                if (folderlen > 0) {
+                if (this.save_folder.Length > 0) {
                     this.buttonSave.Enabled = true;
                 }
                 else {
@@ -325,8 +312,7 @@ namespace WindowsFormsApplication1 {
 
             folderDlg.Description = "Выберите папку";
 
-            int folderlen = this.save_folder.Length;
-            if (folderlen > 0) {
+            if (this.save_folder.Length > 0) {
                 folderDlg.SelectedPath = this.save_folder;
             }
             else {
@@ -337,10 +323,9 @@ namespace WindowsFormsApplication1 {
             if (folderDlg.ShowDialog() == DialogResult.OK) {
                 this.save_folder = folderDlg.SelectedPath;
                 textBoxSaveTOShow.Text = save_folder;
-                int filelength = openPictureDialog.FileName.Length;
                 // After a folder is chosen, saving becomes possible only if a photo is already
                 // open.
-                if (filelength > 0) {
+                if (openPictureDialog.FileName.Length > 0) {
                     buttonSave.Enabled = true;
                 }
                 else {
